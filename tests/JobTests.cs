@@ -206,6 +206,16 @@ public class JobTests
                 Assert.True(dev.Field<CheckBox>("cb_echoflag").Checked);
                 Assert.Equal(1, dev.Field<ComboBox>("cb_nocave").SelectedIndex);
                 Assert.Equal("01 20 21 20 22 34 20 02 01 20 24 1F 21 37 24 02 01 20 2B 20 21 21 21 02", dev.Sent());
+
+                // Saved again over the file just opened, with no echo delay chosen: it opens back whole.
+                dev.Field<ComboBox>("cb_echo_delay").SelectedIndex = -1;
+                Device.Modal(() => dev.Click("保存ToolStripMenuItem"),
+                    box => Device.Modal(() => Answer(box, path, "Save"), prompt => Device.Press(prompt, "OK")));
+                Assert.StartsWith("0C0C140C0C0C0C0C0C0C0C0C0C0C0C01FF04", File.ReadAllLines(path)[0]);
+                dev.Field<ComboBox>("cb_nocave").SelectedIndex = 3;
+                Device.Modal(() => dev.Click("打开ToolStripMenuItem"), box => Answer(box, path, "Open"), box => Device.Press(box, "OK"));
+                Assert.Equal(-1, dev.Field<ComboBox>("cb_echo_delay").SelectedIndex);
+                Assert.Equal(1, dev.Field<ComboBox>("cb_nocave").SelectedIndex);
             }
         }
         finally

@@ -659,7 +659,7 @@ namespace KT0646_KT0656控制程序
                 try
                 {
 
-                    _OpenFileDialog.OpenFile();
+                    _OpenFileDialog.OpenFile().Close();
                     byte[] bytes = new byte[26];
             
                     string str = _StreamReader.ReadLine();
@@ -688,8 +688,8 @@ namespace KT0646_KT0656控制程序
                     {
                         Update_CheckBox(cb_echoflag, false);
                     }
-                    Update_Combox(cb_echo_delay,bytes[0x10]);
-                    Update_Combox(cb_echo_ratio,bytes[0x11]);
+                    Update_Combox(cb_echo_delay,(sbyte)bytes[0x10]);
+                    Update_Combox(cb_echo_ratio,(sbyte)bytes[0x11]);
                     
                     if (bytes[0x12] == 1)
                     {
@@ -699,10 +699,10 @@ namespace KT0646_KT0656控制程序
                     {
                         Update_CheckBox(cb_exciterflag, false);
                     }
-                    Update_Combox(cb_tune,bytes[0x13]);
-                    Update_Combox(cb_drvie,bytes[0x14]);
-                    Update_Combox(cb_odd,bytes[0x15]);
-                    Update_Combox(cb_even,bytes[0x16]);
+                    Update_Combox(cb_tune,(sbyte)bytes[0x13]);
+                    Update_Combox(cb_drvie,(sbyte)bytes[0x14]);
+                    Update_Combox(cb_odd,(sbyte)bytes[0x15]);
+                    Update_Combox(cb_even,(sbyte)bytes[0x16]);
                     
                     if (bytes[0x17] == 1)
                     {
@@ -713,8 +713,8 @@ namespace KT0646_KT0656控制程序
                         Update_CheckBox(cb_squeal, false);
 
                     }
-                    Update_Combox(cb_fnotch,bytes[0x18]);
-                    Update_Combox(cb_nocave, bytes[0x19]);
+                    Update_Combox(cb_fnotch,(sbyte)bytes[0x18]);
+                    Update_Combox(cb_nocave, (sbyte)bytes[0x19]);
                 }
                 catch (Exception exp)
                 {
