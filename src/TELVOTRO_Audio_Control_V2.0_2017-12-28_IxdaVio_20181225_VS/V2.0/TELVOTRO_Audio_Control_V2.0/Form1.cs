@@ -68,7 +68,7 @@ namespace KT0646_KT0656控制程序
         }
         private void Send_EQ_Value(byte fre_index,byte value)
         {    
-            SendCommad(0x20,0x21,(byte)(cb_eqnum.SelectedIndex+0x20),fre_index,(byte)(0x20+value),0x20);
+            SendCommand(0x20,0x21,(byte)(cb_eqnum.SelectedIndex+0x20),fre_index,(byte)(0x20+value),0x20);
         }
         private void EQ_25Hz_EQChanged(int value)
         {
@@ -146,24 +146,24 @@ namespace KT0646_KT0656控制程序
             if (cb_eqflag.Checked)
             {
                 cb_eqflag.Text = "EQ Active";
-                SendCommad(0x20,0x22, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x21, 0x20, 0x20);
+                SendCommand(0x20,0x22, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x21, 0x20, 0x20);
             }
             else
             {
                 cb_eqflag.Text = "EQ Bypass";
-                SendCommad(0x20,0x22, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
+                SendCommand(0x20,0x22, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
             }
 
         }
 
         private void Cb_eqnum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendCommad(0x20,0x28, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
+            SendCommand(0x20,0x28, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
         }
 
         private void Set_echo_com(byte open)
         {
-            SendCommad(0x20,0x24, 
+            SendCommand(0x20,0x24, 
                 (byte)(cb_echonum.SelectedIndex+0x20), 
                 open,
                 (byte)(cb_echo_delay.SelectedIndex+0x20), 
@@ -205,7 +205,7 @@ namespace KT0646_KT0656控制程序
 
         private void Cb_echonum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendCommad(0x20, 0x27, (byte)(cb_echonum.SelectedIndex+0x20), 0x20, 0x20, 0x20);
+            SendCommand(0x20, 0x27, (byte)(cb_echonum.SelectedIndex+0x20), 0x20, 0x20, 0x20);
         }
 
         private void btn_vol_l_r_Click(object sender, EventArgs e)
@@ -213,28 +213,28 @@ namespace KT0646_KT0656控制程序
 
             if (Vol[0] > 0) { Vol[0]--; } 
             Update_TextBox(tb_vol_l, Vol[0].ToString());
-            SendCommad(0x20, 0x2a, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
+            SendCommand(0x20, 0x2a, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
         }
 
         private void btn_vol_l_a_Click(object sender, EventArgs e)
         {
             if (Vol[0] < 0x1f) { Vol[0]++; }
             Update_TextBox(tb_vol_l, Vol[0].ToString());
-            SendCommad(0x20, 0x2a, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
+            SendCommand(0x20, 0x2a, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
         }
 
         private void btn_vol_r_r_Click(object sender, EventArgs e)
         {
             if (Vol[1] > 0) { Vol[1]--; } 
             Update_TextBox(tb_vol_r, Vol[1].ToString());
-            SendCommad(0x20, 0x2a, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
+            SendCommand(0x20, 0x2a, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
         }
 
         private void btn_vol_r_a_Click(object sender, EventArgs e)
         {
             if (Vol[1] < 0x1f) { Vol[1]++; }
             Update_TextBox(tb_vol_r, Vol[1].ToString());
-            SendCommad(0x20, 0x2a, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
+            SendCommand(0x20, 0x2a, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
         }
 
         private void btn_eq_clear_Click(object sender, EventArgs e)
@@ -328,7 +328,7 @@ namespace KT0646_KT0656控制程序
             }
         }
 
-        private void SendCommad(byte target,byte cmd,byte data1,byte data2,byte data3,byte data4)
+        private void SendCommand(byte target,byte cmd,byte data1,byte data2,byte data3,byte data4)
         {
             if (send_para_enable)
             {
@@ -338,7 +338,7 @@ namespace KT0646_KT0656控制程序
             }
         }
 
-        private void SendCommad5(byte target, byte cmd, byte data1, byte data2, byte data3, byte data4,byte data5,byte data6)
+        private void SendCommand5(byte target, byte cmd, byte data1, byte data2, byte data3, byte data4,byte data5,byte data6)
         {
             if (send_para_enable)
             {
@@ -388,7 +388,7 @@ namespace KT0646_KT0656控制程序
                 {
                     continue;
                 } 
-                SendCommad(0x20, 0x20, 0x20, 0x20, 0x20, 0x20);
+                SendCommand(0x20, 0x20, 0x20, 0x20, 0x20, 0x20);
                 System.Threading.Thread.Sleep(500);
             }
             if (!linkok)
@@ -733,12 +733,12 @@ namespace KT0646_KT0656控制程序
             if (cb_squeal.Checked)
             {
                 cb_squeal.Text = "Open";
-                SendCommad(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             else
             {
                 cb_squeal.Text = "Close";
-                SendCommad(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20) );
+                SendCommand(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20) );
             }
         }
 
@@ -746,11 +746,11 @@ namespace KT0646_KT0656控制程序
         {
             if (cb_squeal.Checked)
             {
-                SendCommad(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             else
             {
-                SendCommad(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             
         }
@@ -759,17 +759,17 @@ namespace KT0646_KT0656控制程序
         {
             if (cb_squeal.Checked)
             {
-                SendCommad(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             else
             {
-                SendCommad(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
         }
 
         private void Set_exciter_com(byte open)
         {
-            SendCommad5(0x20, 0x23,
+            SendCommand5(0x20, 0x23,
                 (byte)(cb_exciternum.SelectedIndex+0x20),
                 open,
                 (byte)(cb_tune.SelectedIndex+0x20),
@@ -825,7 +825,7 @@ namespace KT0646_KT0656控制程序
 
         private void Cb_exciternum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendCommad(0x20, 0x29, (byte)(cb_exciternum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
+            SendCommand(0x20, 0x29, (byte)(cb_exciternum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
         }
 
         private void LinkDeviceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -854,13 +854,13 @@ namespace KT0646_KT0656控制程序
                 + Environment.NewLine+" or Press No to cancel" , "Yes","No");
             if(dr== DialogResult.OK)
             {
-                SendCommad(0x20, 0x2c, 0x20, 0x20, 0x20, 0x20);
+                SendCommand(0x20, 0x2c, 0x20, 0x20, 0x20, 0x20);
             }
         }
 
         private void pC设备ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SendCommad(0x20, 0x2d, 0x20, 0x20, 0x20, 0x20);
+            SendCommand(0x20, 0x2d, 0x20, 0x20, 0x20, 0x20);
         }
     }
 }
