@@ -29,7 +29,7 @@ namespace KT0646_KT0656控制程序
         byte[] Vol=new byte[2];    //左声道音量，右声道音量
 
 
-        enum CMD_Type
+        enum CMD_Type : byte
         {
             CMD_Upload=0x20,
             CMD_SetEQ = 0x21,
@@ -68,7 +68,7 @@ namespace KT0646_KT0656控制程序
         }
         private void Send_EQ_Value(byte fre_index,byte value)
         {    
-            SendCommand(0x20,0x21,(byte)(cb_eqnum.SelectedIndex+0x20),fre_index,(byte)(0x20+value),0x20);
+            SendCommand(0x20,CMD_Type.CMD_SetEQ,(byte)(cb_eqnum.SelectedIndex+0x20),fre_index,(byte)(0x20+value),0x20);
         }
         private void EQ_25Hz_EQChanged(int value)
         {
@@ -146,24 +146,24 @@ namespace KT0646_KT0656控制程序
             if (cb_eqflag.Checked)
             {
                 cb_eqflag.Text = "EQ Active";
-                SendCommand(0x20,0x22, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x21, 0x20, 0x20);
+                SendCommand(0x20,CMD_Type.CMD_Set_EQ_Pass, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x21, 0x20, 0x20);
             }
             else
             {
                 cb_eqflag.Text = "EQ Bypass";
-                SendCommand(0x20,0x22, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
+                SendCommand(0x20,CMD_Type.CMD_Set_EQ_Pass, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
             }
 
         }
 
         private void Cb_eqnum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendCommand(0x20,0x28, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
+            SendCommand(0x20,CMD_Type.CMD_SW_EQ, (byte)(cb_eqnum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
         }
 
         private void Set_echo_com(byte open)
         {
-            SendCommand(0x20,0x24, 
+            SendCommand(0x20,CMD_Type.CMD_SetEcho, 
                 (byte)(cb_echonum.SelectedIndex+0x20), 
                 open,
                 (byte)(cb_echo_delay.SelectedIndex+0x20), 
@@ -205,7 +205,7 @@ namespace KT0646_KT0656控制程序
 
         private void Cb_echonum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendCommand(0x20, 0x27, (byte)(cb_echonum.SelectedIndex+0x20), 0x20, 0x20, 0x20);
+            SendCommand(0x20, CMD_Type.CMD_SW_ECHO, (byte)(cb_echonum.SelectedIndex+0x20), 0x20, 0x20, 0x20);
         }
 
         private void btn_vol_l_r_Click(object sender, EventArgs e)
@@ -213,28 +213,28 @@ namespace KT0646_KT0656控制程序
 
             if (Vol[0] > 0) { Vol[0]--; } 
             Update_TextBox(tb_vol_l, Vol[0].ToString());
-            SendCommand(0x20, 0x2a, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
+            SendCommand(0x20, CMD_Type.CMD_SetVol, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
         }
 
         private void btn_vol_l_a_Click(object sender, EventArgs e)
         {
             if (Vol[0] < 0x1f) { Vol[0]++; }
             Update_TextBox(tb_vol_l, Vol[0].ToString());
-            SendCommand(0x20, 0x2a, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
+            SendCommand(0x20, CMD_Type.CMD_SetVol, 0x20, 0x20, (byte)(Vol[0] + 0x20), 0x20);
         }
 
         private void btn_vol_r_r_Click(object sender, EventArgs e)
         {
             if (Vol[1] > 0) { Vol[1]--; } 
             Update_TextBox(tb_vol_r, Vol[1].ToString());
-            SendCommand(0x20, 0x2a, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
+            SendCommand(0x20, CMD_Type.CMD_SetVol, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
         }
 
         private void btn_vol_r_a_Click(object sender, EventArgs e)
         {
             if (Vol[1] < 0x1f) { Vol[1]++; }
             Update_TextBox(tb_vol_r, Vol[1].ToString());
-            SendCommand(0x20, 0x2a, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
+            SendCommand(0x20, CMD_Type.CMD_SetVol, 0x20, 0x21, (byte)(Vol[1] + 0x20), 0x20);
         }
 
         private void btn_eq_clear_Click(object sender, EventArgs e)
@@ -328,21 +328,21 @@ namespace KT0646_KT0656控制程序
             }
         }
 
-        private void SendCommand(byte target,byte cmd,byte data1,byte data2,byte data3,byte data4)
+        private void SendCommand(byte target,CMD_Type cmd,byte data1,byte data2,byte data3,byte data4)
         {
             if (send_para_enable)
             {
-                byte[] buff = new byte[8] { 0x01,  target,  cmd,  data1,
+                byte[] buff = new byte[8] { 0x01,  target,  (byte)cmd,  data1,
                 data2, data3, data4, 0x02 };
                 SendBytes(buff,8);
             }
         }
 
-        private void SendCommand5(byte target, byte cmd, byte data1, byte data2, byte data3, byte data4,byte data5,byte data6)
+        private void SendCommand5(byte target, CMD_Type cmd, byte data1, byte data2, byte data3, byte data4,byte data5,byte data6)
         {
             if (send_para_enable)
             {
-                byte[] buff = new byte[10] { 0x01, target, cmd, data1,
+                byte[] buff = new byte[10] { 0x01, target, (byte)cmd, data1,
                 data2, data3, data4,data5,data6, 0x02 };
                 SendBytes(buff, 10);
             }
@@ -388,7 +388,7 @@ namespace KT0646_KT0656控制程序
                 {
                     continue;
                 } 
-                SendCommand(0x20, 0x20, 0x20, 0x20, 0x20, 0x20);
+                SendCommand(0x20, CMD_Type.CMD_Upload, 0x20, 0x20, 0x20, 0x20);
                 System.Threading.Thread.Sleep(500);
             }
             if (!linkok)
@@ -418,9 +418,9 @@ namespace KT0646_KT0656控制程序
                 {
                     if (rec_data[0] == 0x01)
                     {
-                        switch (rec_data[2])//command
+                        switch ((CMD_Type)rec_data[2])//command
                         {
-                            case 0x20:      //ACK，通信建立标志-》初始状态上传
+                            case CMD_Type.CMD_Upload:      //ACK，通信建立标志-》初始状态上传
                                 byte who = rec_data[3];
                                 switch (who)
                                 {
@@ -733,12 +733,12 @@ namespace KT0646_KT0656控制程序
             if (cb_squeal.Checked)
             {
                 cb_squeal.Text = "Open";
-                SendCommand(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             else
             {
                 cb_squeal.Text = "Close";
-                SendCommand(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20) );
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20) );
             }
         }
 
@@ -746,11 +746,11 @@ namespace KT0646_KT0656控制程序
         {
             if (cb_squeal.Checked)
             {
-                SendCommand(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             else
             {
-                SendCommand(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             
         }
@@ -759,17 +759,17 @@ namespace KT0646_KT0656控制程序
         {
             if (cb_squeal.Checked)
             {
-                SendCommand(0x20, 0x2b, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
             else
             {
-                SendCommand(0x20, 0x2b, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
             }
         }
 
         private void Set_exciter_com(byte open)
         {
-            SendCommand5(0x20, 0x23,
+            SendCommand5(0x20, CMD_Type.CMD_SetExciter,
                 (byte)(cb_exciternum.SelectedIndex+0x20),
                 open,
                 (byte)(cb_tune.SelectedIndex+0x20),
@@ -825,7 +825,7 @@ namespace KT0646_KT0656控制程序
 
         private void Cb_exciternum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SendCommand(0x20, 0x29, (byte)(cb_exciternum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
+            SendCommand(0x20, CMD_Type.CMD_SW_EXCITER, (byte)(cb_exciternum.SelectedIndex + 0x20), 0x20, 0x20, 0x20);
         }
 
         private void LinkDeviceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -854,13 +854,13 @@ namespace KT0646_KT0656控制程序
                 + Environment.NewLine+" or Press No to cancel" , "Yes","No");
             if(dr== DialogResult.OK)
             {
-                SendCommand(0x20, 0x2c, 0x20, 0x20, 0x20, 0x20);
+                SendCommand(0x20, CMD_Type.CMD_Reload, 0x20, 0x20, 0x20, 0x20);
             }
         }
 
         private void pC设备ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SendCommand(0x20, 0x2d, 0x20, 0x20, 0x20, 0x20);
+            SendCommand(0x20, CMD_Type.CMD_Save, 0x20, 0x20, 0x20, 0x20);
         }
     }
 }
