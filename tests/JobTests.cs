@@ -35,7 +35,7 @@ public class JobTests
             Assert.True(Device.Pump(() => dev.Field<TextBox>("tb_vol_r").Text == "29"));
             Assert.Equal("17", dev.Field<TextBox>("tb_vol_l").Text);
             Assert.Equal(new[] { 2, 5, 7, 3, 2, 4, 6, 1, 1, 3, 1 },
-                new[] { "cb_echonum", "cb_echo_ratio", "cb_echo_delay", "cb_exciternum", "cb_tune", "cb_drvie",
+                new[] { "cb_echonum", "cb_echo_ratio", "cb_echo_delay", "cb_exciternum", "cb_tune", "cb_drive",
                     "cb_odd", "cb_even", "cb_fnotch", "cb_nocave", "cb_eqnum" }
                 .Select(c => dev.Field<ComboBox>(c).SelectedIndex));
             Assert.Equal(new[] { true, true, true, false },
@@ -121,7 +121,7 @@ public class JobTests
             dev.Field<ComboBox>("cb_exciternum").SelectedIndex = 2;
             Assert.Equal("01 20 29 22 20 20 20 02", dev.Sent());
             dev.Field<ComboBox>("cb_tune").SelectedIndex = 1;
-            dev.Field<ComboBox>("cb_drvie").SelectedIndex = 3;
+            dev.Field<ComboBox>("cb_drive").SelectedIndex = 3;
             dev.Field<ComboBox>("cb_odd").SelectedIndex = 4;
             dev.Sent();
 
@@ -187,7 +187,7 @@ public class JobTests
                 dev.Field<CheckBox>("cb_echoflag").Checked = true;
                 dev.Field<ComboBox>("cb_echo_delay").SelectedIndex = 23;
                 dev.Field<ComboBox>("cb_echo_ratio").SelectedIndex = 4;
-                foreach (var c in new[] { "cb_tune", "cb_drvie", "cb_odd", "cb_even", "cb_fnotch", "cb_nocave" })
+                foreach (var c in new[] { "cb_tune", "cb_drive", "cb_odd", "cb_even", "cb_fnotch", "cb_nocave" })
                     dev.Field<ComboBox>(c).SelectedIndex = 1;
                 dev.Field<CheckBox>("cb_squeal").Checked = true;
                 Device.Modal(() => dev.Click("保存ToolStripMenuItem"), box => Answer(box, path, "Save"));

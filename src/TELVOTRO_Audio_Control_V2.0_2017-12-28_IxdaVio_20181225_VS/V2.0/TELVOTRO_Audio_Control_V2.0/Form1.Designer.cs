@@ -45,7 +45,7 @@ namespace KT0646_KT0656控制程序
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.cb_even = new System.Windows.Forms.ComboBox();
             this.cb_odd = new System.Windows.Forms.ComboBox();
-            this.cb_drvie = new System.Windows.Forms.ComboBox();
+            this.cb_drive = new System.Windows.Forms.ComboBox();
             this.cb_tune = new System.Windows.Forms.ComboBox();
             this.cb_exciternum = new System.Windows.Forms.ComboBox();
             this.cb_echonum = new System.Windows.Forms.ComboBox();
@@ -247,24 +247,24 @@ namespace KT0646_KT0656控制程序
             this.toolTip1.SetToolTip(this.cb_odd, "奇次激励衰减量");
             this.cb_odd.SelectedIndexChanged += new System.EventHandler(this.Cb_odd_SelectedIndexChanged);
             // 
-            // cb_drvie
+            // cb_drive
             // 
-            this.cb_drvie.BackColor = System.Drawing.Color.Black;
-            this.cb_drvie.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.cb_drvie.FormattingEnabled = true;
-            this.cb_drvie.Items.AddRange(new object[] {
+            this.cb_drive.BackColor = System.Drawing.Color.Black;
+            this.cb_drive.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.cb_drive.FormattingEnabled = true;
+            this.cb_drive.Items.AddRange(new object[] {
             "0dB",
             "3.5dB",
             "6dB",
             "9dB",
             "12dB",
             "15dB"});
-            this.cb_drvie.Location = new System.Drawing.Point(58, 81);
-            this.cb_drvie.Name = "cb_drvie";
-            this.cb_drvie.Size = new System.Drawing.Size(81, 20);
-            this.cb_drvie.TabIndex = 10;
-            this.toolTip1.SetToolTip(this.cb_drvie, "激励剩余增益");
-            this.cb_drvie.SelectedIndexChanged += new System.EventHandler(this.Cb_drvie_SelectedIndexChanged);
+            this.cb_drive.Location = new System.Drawing.Point(58, 81);
+            this.cb_drive.Name = "cb_drive";
+            this.cb_drive.Size = new System.Drawing.Size(81, 20);
+            this.cb_drive.TabIndex = 10;
+            this.toolTip1.SetToolTip(this.cb_drive, "激励剩余增益");
+            this.cb_drive.SelectedIndexChanged += new System.EventHandler(this.Cb_drive_SelectedIndexChanged);
             // 
             // cb_tune
             // 
@@ -746,7 +746,7 @@ namespace KT0646_KT0656控制程序
             this.groupBox3.Controls.Add(this.cb_odd);
             this.groupBox3.Controls.Add(this.label7);
             this.groupBox3.Controls.Add(this.label8);
-            this.groupBox3.Controls.Add(this.cb_drvie);
+            this.groupBox3.Controls.Add(this.cb_drive);
             this.groupBox3.Controls.Add(this.cb_tune);
             this.groupBox3.Controls.Add(this.cb_exciterflag);
             this.groupBox3.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
@@ -1084,7 +1084,7 @@ namespace KT0646_KT0656控制程序
         private System.Windows.Forms.ComboBox cb_odd;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.ComboBox cb_drvie;
+        private System.Windows.Forms.ComboBox cb_drive;
         private System.Windows.Forms.ComboBox cb_tune;
         private System.Windows.Forms.CheckBox cb_exciterflag;
         private System.Windows.Forms.Label label11;

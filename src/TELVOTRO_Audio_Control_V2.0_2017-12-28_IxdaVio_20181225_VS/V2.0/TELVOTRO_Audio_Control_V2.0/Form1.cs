@@ -437,7 +437,7 @@ namespace KT0646_KT0656控制程序
                                         Update_Combox(cb_exciternum, rec_data[index++] - 0x20);
                                         Update_CheckBox(cb_exciterflag, (rec_data[index++] == 0x20 ? false : true));
                                         Update_Combox(cb_tune, rec_data[index++] - 0x20);
-                                        Update_Combox(cb_drvie, rec_data[index++] - 0x20);
+                                        Update_Combox(cb_drive, rec_data[index++] - 0x20);
                                         Update_Combox(cb_odd, rec_data[index++] - 0x20);
                                         Update_Combox(cb_even, rec_data[index++] - 0x20);
                                         Update_CheckBox(cb_squeal, (rec_data[index++] == 0x20 ? false : true));
@@ -613,7 +613,7 @@ namespace KT0646_KT0656控制程序
                     }
 
                     bytes[0x13] = (byte)cb_tune.SelectedIndex;
-                    bytes[0x14] = (byte)cb_drvie.SelectedIndex;
+                    bytes[0x14] = (byte)cb_drive.SelectedIndex;
                     bytes[0x15] = (byte)cb_odd.SelectedIndex;
                     bytes[0x16] = (byte)cb_even.SelectedIndex;
 
@@ -700,7 +700,7 @@ namespace KT0646_KT0656控制程序
                         Update_CheckBox(cb_exciterflag, false);
                     }
                     Update_Combox(cb_tune,(sbyte)bytes[0x13]);
-                    Update_Combox(cb_drvie,(sbyte)bytes[0x14]);
+                    Update_Combox(cb_drive,(sbyte)bytes[0x14]);
                     Update_Combox(cb_odd,(sbyte)bytes[0x15]);
                     Update_Combox(cb_even,(sbyte)bytes[0x16]);
                     
@@ -773,7 +773,7 @@ namespace KT0646_KT0656控制程序
                 (byte)(cb_exciternum.SelectedIndex+0x20),
                 open,
                 (byte)(cb_tune.SelectedIndex+0x20),
-                (byte)(cb_drvie.SelectedIndex+0x20),
+                (byte)(cb_drive.SelectedIndex+0x20),
                 (byte)(cb_odd.SelectedIndex+0x20),
                 (byte)(cb_even.SelectedIndex+0x20));
         }
@@ -808,7 +808,7 @@ namespace KT0646_KT0656控制程序
             Set_exciter_deal();
         }
 
-        private void Cb_drvie_SelectedIndexChanged(object sender, EventArgs e)
+        private void Cb_drive_SelectedIndexChanged(object sender, EventArgs e)
         {
             Set_exciter_deal();
         }
