@@ -36,7 +36,7 @@ public class JobTests
             Assert.Equal("17", dev.Field<TextBox>("tb_vol_l").Text);
             Assert.Equal(new[] { 2, 5, 7, 3, 2, 4, 6, 1, 1, 3, 1 },
                 new[] { "cb_echonum", "cb_echo_ratio", "cb_echo_delay", "cb_exciternum", "cb_tune", "cb_drive",
-                    "cb_odd", "cb_even", "cb_fnotch", "cb_nocave", "cb_eqnum" }
+                    "cb_odd", "cb_even", "cb_fnotch", "cb_noctave", "cb_eqnum" }
                 .Select(c => dev.Field<ComboBox>(c).SelectedIndex));
             Assert.Equal(new[] { true, true, true, false },
                 new[] { "cb_echoflag", "cb_exciterflag", "cb_squeal", "cb_eqflag" }.Select(c => dev.Field<CheckBox>(c).Checked));
@@ -140,10 +140,10 @@ public class JobTests
         {
             dev.Field<ComboBox>("cb_fnotch").SelectedIndex = 1;
             dev.Sent();
-            dev.Field<ComboBox>("cb_nocave").SelectedIndex = 2;
+            dev.Field<ComboBox>("cb_noctave").SelectedIndex = 2;
             dev.Field<CheckBox>("cb_squeal").Checked = true;
             dev.Field<ComboBox>("cb_fnotch").SelectedIndex = 0;
-            dev.Field<ComboBox>("cb_nocave").SelectedIndex = 3;
+            dev.Field<ComboBox>("cb_noctave").SelectedIndex = 3;
 
             Assert.Equal("Open", dev.Field<CheckBox>("cb_squeal").Text);
             Assert.Equal("01 20 2B 20 20 21 22 02 01 20 2B 20 21 21 22 02 01 20 2B 20 21 20 22 02 01 20 2B 20 21 20 23 02",
@@ -187,7 +187,7 @@ public class JobTests
                 dev.Field<CheckBox>("cb_echoflag").Checked = true;
                 dev.Field<ComboBox>("cb_echo_delay").SelectedIndex = 23;
                 dev.Field<ComboBox>("cb_echo_ratio").SelectedIndex = 4;
-                foreach (var c in new[] { "cb_tune", "cb_drive", "cb_odd", "cb_even", "cb_fnotch", "cb_nocave" })
+                foreach (var c in new[] { "cb_tune", "cb_drive", "cb_odd", "cb_even", "cb_fnotch", "cb_noctave" })
                     dev.Field<ComboBox>(c).SelectedIndex = 1;
                 dev.Field<CheckBox>("cb_squeal").Checked = true;
                 Device.Modal(() => dev.Click("保存ToolStripMenuItem"), box => Answer(box, path, "Save"));
@@ -198,13 +198,13 @@ public class JobTests
 
                 dev.Click("btn_eq_clear");
                 dev.Field<CheckBox>("cb_echoflag").Checked = false;
-                dev.Field<ComboBox>("cb_nocave").SelectedIndex = 3;
+                dev.Field<ComboBox>("cb_noctave").SelectedIndex = 3;
                 dev.Sent();
                 Device.Modal(() => dev.Click("打开ToolStripMenuItem"), box => Answer(box, path, "Open"));
 
                 Assert.Equal(20, dev.Bands[2].db_value);
                 Assert.True(dev.Field<CheckBox>("cb_echoflag").Checked);
-                Assert.Equal(1, dev.Field<ComboBox>("cb_nocave").SelectedIndex);
+                Assert.Equal(1, dev.Field<ComboBox>("cb_noctave").SelectedIndex);
                 Assert.Equal("01 20 21 20 22 34 20 02 01 20 24 1F 21 37 24 02 01 20 2B 20 21 21 21 02", dev.Sent());
 
                 // Saved again over the file just opened, with no echo delay chosen: it opens back whole.
@@ -212,10 +212,10 @@ public class JobTests
                 Device.Modal(() => dev.Click("保存ToolStripMenuItem"),
                     box => Device.Modal(() => Answer(box, path, "Save"), prompt => Device.Press(prompt, "OK")));
                 Assert.StartsWith("0C0C140C0C0C0C0C0C0C0C0C0C0C0C01FF04", File.ReadAllLines(path)[0]);
-                dev.Field<ComboBox>("cb_nocave").SelectedIndex = 3;
+                dev.Field<ComboBox>("cb_noctave").SelectedIndex = 3;
                 Device.Modal(() => dev.Click("打开ToolStripMenuItem"), box => Answer(box, path, "Open"), box => Device.Press(box, "OK"));
                 Assert.Equal(-1, dev.Field<ComboBox>("cb_echo_delay").SelectedIndex);
-                Assert.Equal(1, dev.Field<ComboBox>("cb_nocave").SelectedIndex);
+                Assert.Equal(1, dev.Field<ComboBox>("cb_noctave").SelectedIndex);
             }
         }
         finally

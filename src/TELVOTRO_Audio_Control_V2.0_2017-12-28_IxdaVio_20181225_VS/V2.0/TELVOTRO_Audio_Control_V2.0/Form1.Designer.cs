@@ -59,7 +59,7 @@ namespace KT0646_KT0656控制程序
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.cb_nocave = new System.Windows.Forms.ComboBox();
+            this.cb_noctave = new System.Windows.Forms.ComboBox();
             this.cb_fnotch = new System.Windows.Forms.ComboBox();
             this.cb_squeal = new System.Windows.Forms.CheckBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
@@ -434,7 +434,7 @@ namespace KT0646_KT0656控制程序
             // 
             this.groupBox7.Controls.Add(this.label5);
             this.groupBox7.Controls.Add(this.label6);
-            this.groupBox7.Controls.Add(this.cb_nocave);
+            this.groupBox7.Controls.Add(this.cb_noctave);
             this.groupBox7.Controls.Add(this.cb_fnotch);
             this.groupBox7.Controls.Add(this.cb_squeal);
             this.groupBox7.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
@@ -463,21 +463,21 @@ namespace KT0646_KT0656控制程序
             this.label6.TabIndex = 7;
             this.label6.Text = "FNOTCH:";
             // 
-            // cb_nocave
+            // cb_noctave
             // 
-            this.cb_nocave.BackColor = System.Drawing.Color.Black;
-            this.cb_nocave.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.cb_nocave.FormattingEnabled = true;
-            this.cb_nocave.Items.AddRange(new object[] {
+            this.cb_noctave.BackColor = System.Drawing.Color.Black;
+            this.cb_noctave.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.cb_noctave.FormattingEnabled = true;
+            this.cb_noctave.Items.AddRange(new object[] {
             "1/5",
             "1/10",
             "1/20",
             "1/80"});
-            this.cb_nocave.Location = new System.Drawing.Point(71, 80);
-            this.cb_nocave.Name = "cb_nocave";
-            this.cb_nocave.Size = new System.Drawing.Size(81, 20);
-            this.cb_nocave.TabIndex = 6;
-            this.cb_nocave.SelectedIndexChanged += new System.EventHandler(this.Cb_nocave_SelectedIndexChanged);
+            this.cb_noctave.Location = new System.Drawing.Point(71, 80);
+            this.cb_noctave.Name = "cb_noctave";
+            this.cb_noctave.Size = new System.Drawing.Size(81, 20);
+            this.cb_noctave.TabIndex = 6;
+            this.cb_noctave.SelectedIndexChanged += new System.EventHandler(this.Cb_noctave_SelectedIndexChanged);
             // 
             // cb_fnotch
             // 
@@ -1059,7 +1059,7 @@ namespace KT0646_KT0656控制程序
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.ComboBox cb_nocave;
+        private System.Windows.Forms.ComboBox cb_noctave;
         private System.Windows.Forms.ComboBox cb_fnotch;
         private System.Windows.Forms.CheckBox cb_squeal;
         private System.Windows.Forms.GroupBox groupBox5;

@@ -442,7 +442,7 @@ namespace KT0646_KT0656控制程序
                                         Update_Combox(cb_even, rec_data[index++] - 0x20);
                                         Update_CheckBox(cb_squeal, (rec_data[index++] == 0x20 ? false : true));
                                         Update_Combox(cb_fnotch, rec_data[index++] - 0x20);
-                                        Update_Combox(cb_nocave, rec_data[index++] - 0x20);
+                                        Update_Combox(cb_noctave, rec_data[index++] - 0x20);
                                         Update_Combox(cb_eqnum, rec_data[index++] - 0x20);
                                         Update_CheckBox(cb_eqflag, (rec_data[index++] == 0x20 ? false : true));
                                         UpdateEQ_BAR(EQ_25Hz, rec_data[index++] - 0x20);
@@ -627,7 +627,7 @@ namespace KT0646_KT0656控制程序
                     }
 
                     bytes[0x18] = (byte)cb_fnotch.SelectedIndex;
-                    bytes[0x19] = (byte)cb_nocave.SelectedIndex;
+                    bytes[0x19] = (byte)cb_noctave.SelectedIndex;
 
 
                     _StreamWriter.WriteLine(ByteToString(bytes));
@@ -714,7 +714,7 @@ namespace KT0646_KT0656控制程序
 
                     }
                     Update_Combox(cb_fnotch,(sbyte)bytes[0x18]);
-                    Update_Combox(cb_nocave, (sbyte)bytes[0x19]);
+                    Update_Combox(cb_noctave, (sbyte)bytes[0x19]);
                 }
                 catch (Exception exp)
                 {
@@ -733,24 +733,24 @@ namespace KT0646_KT0656控制程序
             if (cb_squeal.Checked)
             {
                 cb_squeal.Text = "Open";
-                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_noctave.SelectedIndex + 0x20));
             }
             else
             {
                 cb_squeal.Text = "Close";
-                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20) );
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_noctave.SelectedIndex + 0x20) );
             }
         }
 
-        private void Cb_nocave_SelectedIndexChanged(object sender, EventArgs e)
+        private void Cb_noctave_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cb_squeal.Checked)
             {
-                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_noctave.SelectedIndex + 0x20));
             }
             else
             {
-                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_noctave.SelectedIndex + 0x20));
             }
             
         }
@@ -759,11 +759,11 @@ namespace KT0646_KT0656控制程序
         {
             if (cb_squeal.Checked)
             {
-                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x21, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_noctave.SelectedIndex + 0x20));
             }
             else
             {
-                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_nocave.SelectedIndex + 0x20));
+                SendCommand(0x20, CMD_Type.CMD_SetSQL, 0x20, 0x20, (byte)(cb_fnotch.SelectedIndex + 0x20), (byte)(cb_noctave.SelectedIndex + 0x20));
             }
         }
 
