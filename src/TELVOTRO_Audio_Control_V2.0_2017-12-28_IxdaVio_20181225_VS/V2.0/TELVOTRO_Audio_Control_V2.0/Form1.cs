@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
-using Microsoft;
 using System.IO.Ports;
 using System.Diagnostics;
 
@@ -636,7 +635,7 @@ namespace KT0646_KT0656控制程序
                 }
                 catch (Exception exp)
                 {
-                    MessageBox.Show(exp.Message.ToString());
+                    MessageBox.Show(exp.Message);
                 }
                 finally
                 {
@@ -659,11 +658,7 @@ namespace KT0646_KT0656控制程序
                 try
                 {
 
-                    _OpenFileDialog.OpenFile().Close();
-                    byte[] bytes = new byte[26];
-            
-                    string str = _StreamReader.ReadLine();
-                    bytes = StringToByte(str);
+                    byte[] bytes = StringToByte(_StreamReader.ReadLine());
                     UpdateEQ_BAR(EQ_25Hz, bytes[0]);
                     UpdateEQ_BAR(EQ_40Hz, bytes[1]);
                     UpdateEQ_BAR(EQ_63Hz, bytes[2]);
@@ -718,7 +713,7 @@ namespace KT0646_KT0656控制程序
                 }
                 catch (Exception exp)
                 {
-                    MessageBox.Show(exp.Message.ToString());
+                    MessageBox.Show(exp.Message);
                 }
                 finally
                 {
